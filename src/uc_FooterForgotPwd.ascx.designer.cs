@@ -1,0 +1,4 @@
+public partial class TA_uc_FooterForgotPwd {
+
+    protected global::System.Web.UI.WebControls.Label Label1;
+}
