@@ -8,8 +8,7 @@ public partial class TA_uc_FooterForgotPwd : System.Web.UI.UserControl
     /// </summary>
     protected void Page_Load(object sender, EventArgs e)
     {
-        // If the key is absent from appSettings, the lookup returns null and ToString throws.
-        Label1.Text = System.Configuration.ConfigurationManager.AppSettings["Footer_CopyRightInfo"].ToString();
+        Label1.Text = System.Configuration.ConfigurationManager.AppSettings["Footer_CopyRightInfo"];
     }
 
     protected System.Web.Profile.DefaultProfile Profile
